@@ -103,6 +103,7 @@ namespace ELBEREX.DoctorWS
             this.objDatasetPatientList = DoctorWSDAL.getPatientListByDept(EmrSysPubVar.getDeptCode());
 
             this.fillPatientListDatasetValue();
+            this.dgvPatientListByDept.DataSource = this.objDatasetPatientList.Tables[0];
             //结束进度条
             objfrmLoadProgress.Close();
         }
