@@ -11,10 +11,9 @@ namespace EmrSysWebservices
         /// </summary>
         public static int myEmrSynchroOutPat(string strDeptCode)
         {
-            return DALUse.ExecuteSql("UPDATE emr_patient SET bed_no=NULL, discharge_date_time="
-                + "(SELECT h.discharge_date_time FROM his_visit h WHERE h.patient_id=emr_patient.patient_id AND h.visit_id=emr_patient.visit_id)"
-                + " WHERE dept_code=@p0 AND discharge_date_time IS NULL AND EXISTS (SELECT 1 FROM his_visit h"
-                + " WHERE h.patient_id=emr_patient.patient_id AND h.visit_id=emr_patient.visit_id AND h.discharge_date_time IS NOT NULL)", strDeptCode);
+            return DALUse.ExecuteSql("UPDATE emr_patient SET bed_no=NULL, discharge_date_time=h.discharge_date_time FROM his_visit h"
+                + " WHERE h.patient_id=emr_patient.patient_id AND h.visit_id=emr_patient.visit_id AND h.discharge_date_time IS NOT NULL"
+                + " AND emr_patient.dept_code=@p0 AND emr_patient.discharge_date_time IS NULL", strDeptCode);
         }
     }
 }
