@@ -22,6 +22,7 @@ namespace ELBEREX.DoctorWS
                 ELBEREX.EmrSysCom.EmrSysPubVar.setStationName("DOCTWS");
                 frmDoctorWS frmDoctorWS=new frmDoctorWS();
                 frmDoctorWS.ShowDialog();
+                frmDoctorWS.Dispose();
             }
             catch (Exception ex)
             {

@@ -56,6 +56,7 @@ namespace ELBEREX.DoctorWS
                 this.txtSuperDoctorID.Text = frmSelDeptUser.m_strName;
                 this.txtSuperDoctorID.Tag = frmSelDeptUser.m_strDBUser;
             }
+            frmSelDeptUser.Dispose();
         }
 
         //
@@ -70,6 +71,7 @@ namespace ELBEREX.DoctorWS
                 this.txtParentDoctorID.Text = frmSelDeptUser.m_strName;
                 this.txtParentDoctorID.Tag = frmSelDeptUser.m_strDBUser;
             }
+            frmSelDeptUser.Dispose();
         }
 
         //

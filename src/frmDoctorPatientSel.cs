@@ -89,23 +89,29 @@ namespace ELBEREX.DoctorWS
             this.Refresh();
             frmLoadProgress objfrmLoadProgress = new frmLoadProgress();
             objfrmLoadProgress.Show();
-            objfrmLoadProgress.setTipText("正在同步出院患者，请稍候...");
-            objfrmLoadProgress.Refresh();
+            try
+            {
+                objfrmLoadProgress.setTipText("正在同步出院患者，请稍候...");
+                objfrmLoadProgress.Refresh();
 
-            // Discharged patients are synced before the list is queried, so the query sees their
-            // updated state.
-            EmrSysWebservicesUse.myEmrSynchroOutPat(EmrSysPubVar.getDeptCode());//同步出院患者
+                // Discharged patients are synced before the list is queried, so the query sees their
+                // updated state.
+                EmrSysWebservicesUse.myEmrSynchroOutPat(EmrSysPubVar.getDeptCode());//同步出院患者
 
-            objfrmLoadProgress.setTipText("正在填充病人列表，请稍候...");
-            objfrmLoadProgress.Refresh();
-            this.dgvPatientListByDept.RegisterExistHeaderColumn();
+                objfrmLoadProgress.setTipText("正在填充病人列表，请稍候...");
+                objfrmLoadProgress.Refresh();
+                this.dgvPatientListByDept.RegisterExistHeaderColumn();
 
-            this.objDatasetPatientList = DoctorWSDAL.getPatientListByDept(EmrSysPubVar.getDeptCode());
+                this.objDatasetPatientList = DoctorWSDAL.getPatientListByDept(EmrSysPubVar.getDeptCode());
 
-            this.fillPatientListDatasetValue();
-            this.dgvPatientListByDept.DataSource = this.objDatasetPatientList.Tables[0];
-            //结束进度条
-            objfrmLoadProgress.Close();
+                this.fillPatientListDatasetValue();
+                this.dgvPatientListByDept.DataSource = this.objDatasetPatientList.Tables[0];
+            }
+            finally
+            {
+                //结束进度条
+                objfrmLoadProgress.Close();
+            }
         }
     }
 }

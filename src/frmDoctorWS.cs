@@ -25,7 +25,10 @@ namespace ELBEREX.DoctorWS
         //
         private void btnPatientList_Click(object sender, EventArgs e)
         {
-            new frmDoctorPatientSel().ShowDialog();
+            using (frmDoctorPatientSel frm = new frmDoctorPatientSel())
+            {
+                frm.ShowDialog();
+            }
         }
 
         //
@@ -33,7 +36,10 @@ namespace ELBEREX.DoctorWS
         //
         private void btnDefaultDoctor_Click(object sender, EventArgs e)
         {
-            new frmDefaultDoctorClass().ShowDialog();
+            using (frmDefaultDoctorClass frm = new frmDefaultDoctorClass())
+            {
+                frm.ShowDialog();
+            }
         }
     }
 }
